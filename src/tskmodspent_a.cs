@@ -17,7 +17,7 @@ namespace tskmodsp_
     /// </summary>
     public class tskmodspent_a : IILBO, IContext ,IIlboCallOut
     {
-        #region IIlboCallOut Membrs
+        #region IILBO, IContext and IIlboCallOut Members
 
         /// <summary>
         /// Reports no control for any id.
