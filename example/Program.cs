@@ -54,7 +54,6 @@ namespace example
             IContext context = (IContext)callout;
             IIlboCallOut hooks = (IIlboCallOut)callout;
             Dictionary<string, object> items = new Dictionary<string, object>();
-            IContext smContext = context;
             IMessage message = sessionManager.GetMessageObject();
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
@@ -68,9 +67,9 @@ namespace example
             show("Constructor_Start", hooks.Constructor_Start(ref items));
             hooks.AddViewInfo_Start(ref items);
             ran("AddViewInfo_Start");
-            hooks.AddViewInfo_After_Context(ref items, ref sessionManager, ref smContext);
+            hooks.AddViewInfo_After_Context(ref items, ref sessionManager, ref context);
             ran("AddViewInfo_After_Context");
-            hooks.AddViewInfo_End(ref items, ref sessionManager, ref smContext);
+            hooks.AddViewInfo_End(ref items, ref sessionManager, ref context);
             ran("AddViewInfo_End");
             show("Constructor_After_AddViewInfo", hooks.Constructor_After_AddViewInfo(ref items));
             hooks.InitializeControls_Start(ref items);
@@ -96,28 +95,28 @@ namespace example
             // A task, with its service call.
             string service = "saveservice";
             task("PerformTask_Start", hooks.PerformTask_Start("btnSave", "click", "", out url, ref items), url);
-            task("PerformTask_After_Context", hooks.PerformTask_After_Context("btnSave", "click", "", out url, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker), url);
-            task("PerformTask_Before_ExecuteService", hooks.PerformTask_Before_ExecuteService("btnSave", "click", "", out url, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker), url);
+            task("PerformTask_After_Context", hooks.PerformTask_After_Context("btnSave", "click", "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker), url);
+            task("PerformTask_Before_ExecuteService", hooks.PerformTask_Before_ExecuteService("btnSave", "click", "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker), url);
             show("ExecuteService_Start", hooks.ExecuteService_Start(ref service));
             show("ExecuteService_End", hooks.ExecuteService_End(ref service));
-            task("PerformTask_After_ExecuteService", hooks.PerformTask_After_ExecuteService("btnSave", "click", "", out url, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), url);
-            task("PerformTask_End", hooks.PerformTask_End("btnSave", "click", "", out url, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), url);
+            task("PerformTask_After_ExecuteService", hooks.PerformTask_After_ExecuteService("btnSave", "click", "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), url);
+            task("PerformTask_End", hooks.PerformTask_End("btnSave", "click", "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), url);
             task("PerformTask", ilbo.PerformTask("btnSave", "click", "", out url), url);
 
             // The same task the async way.
             VWRequestState state = new VWRequestState();
             IAsyncResult result = Task.FromResult(true);
             show("BeginPerformTask_Start", hooks.BeginPerformTask_Start(null, state, ref items));
-            show("BeginPerformTask_After_Context", hooks.BeginPerformTask_After_Context(null, state, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker));
-            show("BeginPerformTask_Before_ExecuteService", hooks.BeginPerformTask_Before_ExecuteService(null, state, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker));
+            show("BeginPerformTask_After_Context", hooks.BeginPerformTask_After_Context(null, state, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker));
+            show("BeginPerformTask_Before_ExecuteService", hooks.BeginPerformTask_Before_ExecuteService(null, state, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker));
             show("BeginExecuteService_Start", hooks.BeginExecuteService_Start(null, state));
-            show("BeginPerformTask_After_ExecuteService", hooks.BeginPerformTask_After_ExecuteService(null, state, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
+            show("BeginPerformTask_After_ExecuteService", hooks.BeginPerformTask_After_ExecuteService(null, state, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
             show("BeginPerformTask_End", hooks.BeginPerformTask_End(null, state, ref items));
             show("EndPerformTask_Start", hooks.EndPerformTask_Start(result));
             show("EndExecuteService_End", hooks.EndExecuteService_End(ref result));
-            show("EndPerformTask_After_Context", hooks.EndPerformTask_After_Context(result, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker));
-            show("EndPerformTask_After_ExecuteService", hooks.EndPerformTask_After_ExecuteService(result, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
-            show("EndPerformTask_End", hooks.EndPerformTask_End(result, ref items, ref smContext, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
+            show("EndPerformTask_After_Context", hooks.EndPerformTask_After_Context(result, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker));
+            show("EndPerformTask_After_ExecuteService", hooks.EndPerformTask_After_ExecuteService(result, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
+            show("EndPerformTask_End", hooks.EndPerformTask_End(result, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
 
             // Screen data.
             XmlDocument doc = new XmlDocument();
